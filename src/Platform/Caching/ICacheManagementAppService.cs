@@ -12,7 +12,7 @@ namespace RenraTia.Platform.Caching;
 public interface ICacheManagementAppService : IApplicationService
 {
     /// <summary>拿全部缓存名，若指定缓存名则返回该缓存的所有 Key。</summary>
-    Task<CacheOverviewDto> GetAsync(string cacheName = null);
+    Task<CacheOverviewDto> GetAsync(string? cacheName = null);
 
     /// <summary>清除某缓存下的一个 Key（刷新只支持整个缓存，单 Key 可删）。</summary>
     Task ClearKeyAsync(string cacheName, string key);
