@@ -26,7 +26,7 @@ public interface IPublishingHousesAppService : Volo.Abp.Application.Services.IAp
     
     Task<IRemoteStreamContent> GetListAsExcelFileAsync(PublishingHouseExcelDownloadDto input);
 
-    Task DeleteByIdsAsync(List<int> publishinghouseIds);
+    Task DeleteByIdsAsync(List<int> publishingHouseIds);
 
     /// <summary>
     /// Takes the same filter input type as GetListAsync.
